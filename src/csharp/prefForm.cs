@@ -1,4 +1,5 @@
 using System;
+using System.Security;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
@@ -27,10 +28,18 @@ namespace PELLELIX.DigitalClock
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            RegistryKey settings = Registry.LocalMachine.CreateSubKey(@"Software\PELLELIX Software\DigitalClock");
-            settings.SetValue("selected_style", Convert.ToString(cmbStyle.SelectedIndex + 1));
-            settings.SetValue("timeFormat", cmbFormat.SelectedIndex == 0 ? "12" : "24");
-            settings.Close();
+            try
+            {
+                RegistryKey settings = Registry.LocalMachine.CreateSubKey(@"Software\PELLELIX Software\DigitalClock");
+                settings.SetValue("selected_style", Convert.ToString(cmbStyle.SelectedIndex + 1));
+                settings.SetValue("timeFormat", cmbFormat.SelectedIndex == 0 ? "12" : "24");
+                settings.Close();
+            }
+            catch (Exception ex) when (ex is UnauthorizedAccessException || ex is SecurityException) // No right to write the machine-wide key.
+            {
+                MessageBox.Show("The preferences could not be saved: " + ex.Message, "DigitalClock", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             Close();
         }
     }
