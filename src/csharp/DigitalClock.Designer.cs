@@ -93,12 +93,12 @@ namespace PELLELIX.DigitalClock
             // timStyle1_12
             // 
             this.timStyle1_12.Interval = 60000;
-            this.timStyle1_12.Tick += new System.EventHandler(this.timStyle1_Tick);
+            this.timStyle1_12.Tick += new System.EventHandler(this.timStyle1_12_Tick);
             // 
             // timStyle2_12
             // 
             this.timStyle2_12.Interval = 60000;
-            this.timStyle2_12.Tick += new System.EventHandler(this.timStyle2_Tick);
+            this.timStyle2_12.Tick += new System.EventHandler(this.timStyle2_12_Tick);
             // 
             // timStyle1_24
             // 

@@ -1482,7 +1482,7 @@ namespace PELLELIX.DigitalClock
             }
         }
         /// Style 1 UPDATE timer ticks.//
-        private void timStyle1_Tick(object sender, System.EventArgs e)
+        private void timStyle1_12_Tick(object sender, System.EventArgs e)
         {
             GetStyle1_12();
         }
@@ -1491,7 +1491,7 @@ namespace PELLELIX.DigitalClock
             GetStyle1_24();
         }
         // STYLE 2 UPDATE //
-        private void timStyle2_Tick(object sender, System.EventArgs e)
+        private void timStyle2_12_Tick(object sender, System.EventArgs e)
         {
             GetStyle2_12();
         }
