@@ -150,7 +150,7 @@ namespace PELLELIX.DigitalClock
             this.Controls.Add(this.styleBack);
             this.Name = "DigitalClock";
             this.Size = new System.Drawing.Size(156, 64);
-            this.Load += new System.EventHandler(this.UserControl1_Load);
+            this.Load += new System.EventHandler(this.DigitalClock_Load);
             this.ResumeLayout(false);
 
         }

@@ -72,7 +72,7 @@ namespace PELLELIX.DigitalClock
             
         }
 
-        private void UserControl1_Load(object sender, EventArgs e)
+        private void DigitalClock_Load(object sender, EventArgs e)
         {
             picH1.BackColor = Color.Transparent;
             picH2.BackColor = Color.Transparent;
