@@ -433,7 +433,7 @@ namespace PELLELIX.DigitalClock
             else
             {
                 hour1 = (dateTime.Hour - 12) / 10;
-                hour2 = (dateTime.Hour - 12) % 10; ;
+                hour2 = (dateTime.Hour - 12) % 10;
             }
             
             int minute1 = dateTime.Minute / 10;
@@ -737,7 +737,7 @@ namespace PELLELIX.DigitalClock
             else
             {
                 hour1 = (dateTime.Hour - 12) / 10;
-                hour2 = (dateTime.Hour - 12) % 10; ;
+                hour2 = (dateTime.Hour - 12) % 10;
             }
 
             int minute1 = dateTime.Minute / 10;
@@ -1041,7 +1041,7 @@ namespace PELLELIX.DigitalClock
             else
             {
                 hour1 = (dateTime.Hour - 12) / 10;
-                hour2 = (dateTime.Hour - 12) % 10; ;
+                hour2 = (dateTime.Hour - 12) % 10;
             }
             int minute1 = dateTime.Minute / 10;
             int minute2 = dateTime.Minute % 10;
@@ -1342,7 +1342,7 @@ namespace PELLELIX.DigitalClock
             else
             {
                 hour1 = (dateTime.Hour - 12) / 10;
-                hour2 = (dateTime.Hour - 12) % 10; ;
+                hour2 = (dateTime.Hour - 12) % 10;
             }
 
             int minute1 = dateTime.Minute / 10;
