@@ -294,14 +294,14 @@ namespace PELLELIX.DigitalClock
                 case 3:
                     picH1.Image = style1_3;
                     break;
-                case 6:
-                    picH1.Image = style1_6;
-                    break;
                 case 4:
                     picH1.Image = style1_4;
                     break;
                 case 5:
                     picH1.Image = style1_5;
+                    break;
+                case 6:
+                    picH1.Image = style1_6;
                     break;
                 case 7:
                     picH1.Image = style1_7;
